@@ -36,9 +36,9 @@ public class Default : System.Web.UI.Page
         if (e.Item is Telerik.Web.UI.GridEditFormInsertItem && e.Item.IsInEditMode )
         {
             Telerik.Web.UI.GridEditFormItem editedItem = e.Item as Telerik.Web.UI.GridEditFormItem;
-            LinkButton updateButton = editedItem.FindControl("PerformInsertButton") as LinkButton;
+            LinkButton insertButton = editedItem.FindControl("PerformInsertButton") as LinkButton;
             string confirmString = string.Format("confirmFn('Are you sure that you want to insert the new customer', {0}); return false;", e.Item.ItemIndex);
-            updateButton.OnClientClick = confirmString;
+            insertButton.OnClientClick = confirmString;
         }
     }
 
