@@ -29,7 +29,7 @@ public class Default : System.Web.UI.Page
         {
             Telerik.Web.UI.GridEditFormItem editedItem = e.Item as Telerik.Web.UI.GridEditFormItem;
             LinkButton updateButton = editedItem.FindControl("UpdateButton") as LinkButton;
-            string customerID = ((Telerik.Web.UI.GridEditableItem)editedItem.ParentItem)["CustomerID"].Text;
+            string customerID = editedItem.ParentItem["CustomerID"].Text;
             string confirmString = string.Format("confirmFn('Are you sure that you want to update the customer with ID = {0}', {1}); return false;", HttpUtility.JavaScriptStringEncode(customerID), e.Item.ItemIndex);
             updateButton.OnClientClick = confirmString;
         }

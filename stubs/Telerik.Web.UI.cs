@@ -40,7 +40,7 @@ namespace Telerik.Web.UI
 
     public class GridEditFormItem : GridItem
     {
-        public GridItem ParentItem;
+        public GridEditableItem ParentItem;
     }
     public class GridEditFormInsertItem : GridEditFormItem { }
 
